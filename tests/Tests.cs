@@ -1,0 +1,44 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using ZENLEREX.Client.Ap;
+using ZENLEREX.Client.Cwzz;
+
+static class Tests
+{
+    static int passed, failed;
+
+    static void Check(string name, bool ok)
+    {
+        if (ok) passed++; else { failed++; Console.WriteLine("FAIL " + name); }
+    }
+
+    // Presses Browse; returns the document form that it opened (closed again), or null.
+    static Ap_SupChangeBill Browse(Cwzz_ApSupChangeVoucherList list)
+    {
+        Ap_SupChangeBill shown = null;
+        EventHandler close = delegate { foreach (Form form in Application.OpenForms) shown = form as Ap_SupChangeBill ?? shown; if (shown != null) shown.Close(); };
+        Application.Idle += close;
+        typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(list.toolBarBase, new object[] { new ToolBarButtonClickEventArgs(list.toolBarBase.Buttons[0]) });
+        Application.Idle -= close;
+        return shown;
+    }
+
+    static int Main()
+    {
+        var list = new Cwzz_ApSupChangeVoucherList();
+        list.Show();
+        var grid = list.gridQuery1;
+        Check("lists the documents", grid.Rows.Count == 3
+            && grid.Rows[1]["BillCode"].ToString() == "TZ0001" && grid.Rows[2]["BillCode"].ToString() == "TZ0002");
+        grid.CurrentCell = grid[0, 1];
+        var bill = Browse(list);
+        Check("browse opens the row's document read-only", bill != null && bill.gridBill.ReadOnly
+            && bill.gridBill.Rows.Count == 1 && bill.gridBill["BillCode", 0].Value.ToString() == "TZ0002");
+        grid.Rows[2]["SupChangeBillID"] = " ";
+        Check("a blank ID opens nothing", Browse(list) == null);
+        Console.WriteLine(passed + " passed, " + failed + " failed");
+        return failed;
+    }
+}
