@@ -80,6 +80,7 @@ namespace ZENLEREX.Client.Cwzz
             frm.OperationState = 2;
             frm.QueryState = 1;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
     }

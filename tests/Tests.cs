@@ -13,11 +13,11 @@ static class Tests
         if (ok) passed++; else { failed++; Console.WriteLine("FAIL " + name); }
     }
 
-    // Presses Browse; returns the document form that it opened (closed again), or null.
-    static Ap_SupChangeBill Browse(Cwzz_ApSupChangeVoucherList list)
+    // Presses Browse; true when it opens a document form that holds; closes it.
+    static bool Browse(Cwzz_ApSupChangeVoucherList list, Func<Ap_SupChangeBill, bool> holds)
     {
-        Ap_SupChangeBill shown = null;
-        EventHandler close = delegate { foreach (Form form in Application.OpenForms) shown = form as Ap_SupChangeBill ?? shown; if (shown != null) shown.Close(); };
+        bool shown = false;
+        EventHandler close = delegate { foreach (Form form in Application.OpenForms) if (form is Ap_SupChangeBill bill) { shown = holds(bill); bill.Close(); break; } };
         Application.Idle += close;
         typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(list.toolBarBase, new object[] { new ToolBarButtonClickEventArgs(list.toolBarBase.Buttons[0]) });
@@ -33,11 +33,10 @@ static class Tests
         Check("lists the documents", grid.Rows.Count == 3
             && grid.Rows[1]["BillCode"].ToString() == "TZ0001" && grid.Rows[2]["BillCode"].ToString() == "TZ0002");
         grid.CurrentCell = grid[0, 1];
-        var bill = Browse(list);
-        Check("browse opens the row's document read-only", bill != null && bill.gridBill.ReadOnly
-            && bill.gridBill.Rows.Count == 1 && bill.gridBill["BillCode", 0].Value.ToString() == "TZ0002");
+        Check("browse opens the row's document read-only", Browse(list, bill => bill.gridBill.ReadOnly
+            && bill.gridBill.Rows.Count == 1 && bill.gridBill["BillCode", 0].Value.ToString() == "TZ0002"));
         grid.Rows[2]["SupChangeBillID"] = " ";
-        Check("a blank ID opens nothing", Browse(list) == null);
+        Check("a blank ID opens nothing", !Browse(list, bill => true));
         Console.WriteLine(passed + " passed, " + failed + " failed");
         return failed;
     }
