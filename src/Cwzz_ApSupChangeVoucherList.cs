@@ -56,8 +56,8 @@ namespace ZENLEREX.Client.Cwzz
 
         public override void BrowseOperation()
         {
-            // The cursor row is below the fixed header rows, or no row is selected, so there is no
-            // data row to open.
+            // The cursor is on a fixed header row, or no row is selected, so there is no data
+            // row to open.
             if (this.gridQuery1.Row < this.gridQuery1.Rows.Fixed)
                 return;
             int r = this.gridQuery1.Row;
